@@ -1,9 +1,6 @@
 using Installation.CustomActions.Actions;
 using Microsoft.Deployment.WindowsInstaller;
 
-
-
-
 namespace Installation.CustomActions.Entries.x64
 {
     /// <summary>
